@@ -270,6 +270,8 @@ namespace Terminal_setter
             TbStatusLine.Text = TbStatusLine.Text.Replace("°", "`");
             // The menu tree is enabled only once a status line has been set.
             TreeViewMenu.Enabled = true;
+            // The status line is the first row of the config text.
+            generatebconfig(this, EventArgs.Empty);
         }
 
         private void deleteItemToolStripMenuItem_Click(object sender, EventArgs e)

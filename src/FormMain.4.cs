@@ -271,6 +271,45 @@ namespace Terminal_setter
             }
         }
 
+        //starts dragging the line in the form
+        private void TreeViewMenu_ItemDrag(object sender, ItemDragEventArgs e)
+        {
+            DoDragDrop(e.Item, DragDropEffects.Move);
+        }
+
+        //shows the selected line in the editor, or the menu info for the root
+        private void TreeViewMenu_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            if (e.Node == null)
+            {
+                return;
+            }
+            // Selecting a node ends the status line editing.
+            statusline = false;
+            addNewToolStripMenuItem1.Enabled = true;
+            copyToolStripMenuItem1.Enabled = true;
+            removeToolStripMenuItem1.Enabled = true;
+            moveUpToolStripMenuItem1.Enabled = true;
+            moveDownToolStripMenuItem1.Enabled = true;
+            BtAddItem.Enabled = true;
+            BtCopyItem.Enabled = true;
+            BtRemoveItem.Enabled = true;
+            BtMoveUpItem.Enabled = true;
+            BtMoveDownItem.Enabled = true;
+            if (e.Node.Level == 0)
+            {
+                ItemInfoClear();
+                GbMenuInfo.Visible = true;
+                int treecount = CountItems();
+                LineNumber.Text = treecount.ToString();
+                LineNumberGraph.Value = Math.Min(treecount, LineNumberGraph.Maximum);
+                return;
+            }
+            ItemHeader.Text = "Line preview: " + e.Node.Text.Split(',')[0];
+            filldata = e.Node.Text;
+            FillItemInfo();
+        }
+
         //this a function is responsiv when draging the line in the form
         private void TreeViewMenu_DragOver(object sender, System.Windows.Forms.DragEventArgs e)
         {
@@ -335,6 +374,25 @@ namespace Terminal_setter
             statusline = true;
             TreeViewMenu.SelectedNode = null;
             ItemHeader.Text = "Static line preview";
+            if (TbStatusLine.Text == "Input static line...")
+            {
+                // Default record for an empty status line: static TEXT type, RTU address 0, read
+                // mode 0. It has the same field layout as a stored line.
+                filldata = "TEXT,,,R0,,TEXT,0,,;";
+            }
+            else
+            {
+                filldata = TbStatusLine.Text;
+            }
+
+            FillItemInfo();
+        }
+
+        // fills the editor from the record in filldata; ChangeItem ignores the changes this makes.
+        private void FillItemInfo()
+        {
+            playchanges = false;
+            GbMenuInfo.Visible = false;
             TBCheckBox9.Visible = true;
             LbText1.Visible = true;
             Txt1.Visible = true;
@@ -352,17 +410,6 @@ namespace Terminal_setter
             ipaddr.Items.Add(IP2);
             ipaddr.Items.Add(IP3);
             ipaddr.Items.Add(IP4);
-
-            if (TbStatusLine.Text == "Input static line...")
-            {
-                // Default record for an empty status line: static TEXT type, RTU address 0, read
-                // mode 0. It has the same field layout as a stored line.
-                filldata = "TEXT,,,R0,,TEXT,0,,;";
-            }
-            else
-            {
-                filldata = TbStatusLine.Text;
-            }
 
             char[] charSeparators = new char[] { ',', ';' };
             string[] result;
@@ -531,6 +578,7 @@ namespace Terminal_setter
                     ipaddr.Visible = false;
                     break;
             }
+            playchanges = true;
             
 
 
@@ -658,6 +706,8 @@ namespace Terminal_setter
                     }
                 }
             }
+            // The removed lines leave the configuration text too.
+            generatebconfig(this, EventArgs.Empty);
         }
 
         #endregion

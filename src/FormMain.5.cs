@@ -6,8 +6,8 @@ namespace Terminal_setter
 	public partial class FormMain : Form
 	{
 		/// <summary>
-		/// Rebuilds the record for the selected screen line from the editor controls whenever a
-		/// control changes. Every record has nine comma-separated fields ending in ';': text,
+		/// Rebuilds the record for the selected screen line from the editor controls whenever the
+		/// user changes a control. Every record has nine comma-separated fields ending in ';': text,
 		/// format, second text, device (IP list index, or 'R' plus station address), register, type
 		/// name, read/write index, min, max. Field order must match the reader of this record, so
 		/// any change here must be made in both the status-line and normal branches.
@@ -16,6 +16,11 @@ namespace Terminal_setter
 		{
 			string line;
 			string reg;
+			
+			// playchanges is false while FillItemInfo fills the editor from a record.
+			if (!playchanges) {
+				return;
+			}
 			
 			// statusline picks the target: setstatusline writes the status line, changeline writes
 			// the current screen line. Both branches build identical records.

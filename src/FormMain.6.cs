@@ -19,23 +19,8 @@ namespace Terminal_setter
                 text = "TEXT,,,0,,TEXT,0,,;";
                
                 addline(text);
-                // Counts the root's children plus two levels below them; the root node itself and
-                // any deeper levels are not counted. The count is computed after addline, so it
-                // includes the new entry.
-                int i, j, k, treecount = 0;
-                for (i = 1; i <= TreeViewMenu.Nodes[0].Nodes.Count; i++)
-                {
-                    treecount++;
-                    for (j = 1; j <= TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count; j++)
-                    {
-                        treecount++;
-                        for (k = 1; k <= TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count; k++)
-                        {
-                            treecount++;
-                        }
-
-                    }
-                }
+                // The count is computed after addline, so it includes the new entry.
+                int treecount = CountItems();
                 // Only warns: the entry has already been added and stays in the tree when the
                 // limit of 100 is exceeded.
                 if (treecount > 100)
@@ -57,12 +42,10 @@ namespace Terminal_setter
 		
 		
 
-        private void copyToolStripMenuItem_Click(object sender, System.EventArgs e)
+        // Counts the root's children plus two levels below them; the root node itself and any
+        // deeper levels are not counted.
+        private int CountItems()
         {
-            changes = true;
-            copyline();
-            // Same three-level count as on add, taken after copyline so the copied entry is
-            // included.
             int i, j, k, treecount = 0;
             for (i = 1; i <= TreeViewMenu.Nodes[0].Nodes.Count; i++)
             {
@@ -76,8 +59,30 @@ namespace Terminal_setter
                     }
 
                 }
-
             }
+            return treecount;
+        }
+
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            if (TreeViewMenu.SelectedNode != null)
+            {
+                addsubmenu("TEXT,,,0,,TEXT,0,,;");
+                changes = true;
+            }
+            else
+            {
+                DialogResult rslt = MessageBox.Show("Item not selected!");
+            }
+        }
+
+        private void copyToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            changes = true;
+            copyline();
+            // Same three-level count as on add, taken after copyline so the copied entry is
+            // included.
+            int treecount = CountItems();
             if (treecount > 100)
             {
                 DialogResult rslt = MessageBox.Show("Maximum number of entries is 100!", "Item count");
@@ -239,18 +244,70 @@ namespace Terminal_setter
             TreeViewMenu.SelectedNode = TreeViewMenu.Nodes[0];
         }
 
-        /// <summary>
-        /// Čiščenje vseh virov uporabljenih v sklopu programa. 
-        /// </summary>
-        /// <param name="disposing">true, če morajo biti viri programa razveljavljeni; sicer false.</param>
-        protected override void Dispose(bool disposing)
+        private void saveToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            if (disposing && (components != null))
+            saveFileDialog1.FileName = "";
+            saveFileDialog1.Filter = "Config files (*.txt)|*.txt|Terminal setting file (*.tsf)|*.tsf";
+            DialogResult result = saveFileDialog1.ShowDialog();
+            if (result == DialogResult.OK)
             {
-                components.Dispose();
+                File.WriteAllText(saveFileDialog1.FileName, TbBconfig.Text, System.Text.Encoding.UTF8);
+                changes = false;
             }
-            base.Dispose(disposing);
         }
+
+        // offers to save the unsaved changes
+        private void savechanges()
+        {
+            DialogResult result = MessageBox.Show("Save changes?", "Save changes", MessageBoxButtons.YesNo);
+            if (result == DialogResult.Yes)
+            {
+                saveToolStripMenuItem_Click(this, EventArgs.Empty);
+            }
+        }
+
+        private void newToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            if (changes == true)
+            {
+                savechanges();
+            }
+            TreeViewMenu.Nodes[0].Nodes.Clear();
+            TbStatusLine.Text = "Input static line...";
+            TbStatusLine.ForeColor = System.Drawing.Color.Gray;
+            ItemInfoClear();
+            dotMatrixDisplay1.Line1Text = "";
+            dotMatrixDisplay1.Line2Text = "";
+            dotMatrixDisplay1.Line3Text = "";
+            dotMatrixDisplay1.Line4Text = "";
+            generatebconfig(sender, e);
+            changes = false;
+        }
+
+        private void closeToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            if (changes == true)
+            {
+                savechanges();
+            }
+            Close();
+        }
+
+        // hides the line editor
+        private void ItemInfoClear()
+        {
+            Control[] editor = { TBCheckBox9, LbText1, Txt1, TBCheckBox10, LbText2, Txt2, TBCheckBox11, LbType, CbType,
+                TBCheckBox12, TbConnection, connection, TBCheckBox13, LbIPAddress, ipaddr, TbModbusAdr, TBCheckBox14, LbReadWrite, ReadWrite,
+                panelBit, panel8ULo, panel8UHi, panel16U, panel32U, panel8SLo, panel8SHi, panel16S, panel32S, panelSTRING, panelDATE, panelTIME, panelREAL };
+            foreach (Control item in editor)
+            {
+                item.Visible = false;
+            }
+            ItemHeader.Text = "";
+            InfoLabel.Text = "";
+            InfoText.Text = "";
+        }
+
        
     }
 }

@@ -327,11 +327,12 @@ namespace Terminal_setter
 		public static bool copy = false;
 		public static bool submenu = false;
 		public static bool playchanges = false;
-		private System.ComponentModel.IContainer components = null;
+		private bool changes = false;
 
 		public FormMain()
 		{
 			InitializeComponent();
+			generatebconfig(this, EventArgs.Empty);
 		}
 
 
@@ -490,6 +491,7 @@ namespace Terminal_setter
 			// the checked addresses are added again.
 			int a = ipaddr.SelectedIndex;
 			ipaddr.Items.Clear();
+			IP1 = IP2 = IP3 = IP4 = "";
 
 			if (ChBIP1.Checked)
 			{
