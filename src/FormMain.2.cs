@@ -381,8 +381,8 @@ namespace Terminal_setter
                                         {
                                             line = sr.ReadLine();
                                             line = line.Replace("`", "°");
-                                            TreeViewMenu.Nodes[0].Nodes[a].Nodes.Add(line.Remove(0, 4));
                                             string[] wordss = line.Split(delimiter);
+                                            TreeViewMenu.Nodes[0].Nodes[a].Nodes.Add(line.Remove(0, wordss[1].Length + 3));
 
                                             // A level-1 line's own count gives the number of
                                             // level-2 lines that follow it directly.
@@ -391,7 +391,7 @@ namespace Terminal_setter
                                                 for (int iii = 0; iii < Convert.ToInt16(wordss[1]); iii++)
                                                 {
                                                     string lin = sr.ReadLine();
-                                                    if (words[1].Length > 1)
+                                                    if (lin.Split(delimiter)[1].Length > 1)
                                                     {
                                                         lin = lin.Remove(0, 5);
                                                     }
@@ -532,9 +532,9 @@ namespace Terminal_setter
             }
 
             TbBconfig.Text = "";
-            // Output order: start marker, IP lines, LCD index, then the parameter block, which
-            // mirrors what the loader expects. The first IP line is written whether or not it is
-            // checked.
+            // Output order: start marker, IP lines, LCD index, baud rate, then the parameter block,
+            // which mirrors what the loader expects. The first IP line is written whether or not it
+            // is checked.
             radek = "::Start::" + "\r\n";
             radek = radek + "::IPaddr=" + TbIP1.Text + "::" + "\r\n";
             if (ChBIP2.Checked)
@@ -550,6 +550,7 @@ namespace Terminal_setter
                 radek = radek + "::IPaddr=" + TbIP4.Text + "::" + "\r\n";
             }
             radek = radek + "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::" + "\r\n";
+            radek = radek + "::BR=" + CbBaudrate.Text + "::" + "\r\n";
             TbBconfig.Text = radek;
 
             TbBconfig.AppendText("::Param_begin::" + "\r\n");

@@ -45,7 +45,7 @@ namespace Terminal_setter
                     }
                     // SelectedIndex is -1 when no backlight entry is chosen, which writes
                     // "::LCD=-1::".
-                    radek += "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::\r\n";
+                    radek += "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::\r\n::BR=" + CbBaudrate.Text + "::\r\n";
             TbBconfig.Text = radek;
             TbBconfig.AppendText("::Param_begin::\r\n");
             // The status line is always the first parameter entry, at level 0 with zero children.
@@ -135,7 +135,7 @@ namespace Terminal_setter
                     {
                         radek += "::IPaddr=" + TbIP4.Text + "::\r\n";
                     }
-                    radek += "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::\r\n";
+                    radek += "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::\r\n::BR=" + CbBaudrate.Text + "::\r\n";
 
             TbBconfig.Text = radek;
             TbBconfig.AppendText("::Param_begin::\r\n");
@@ -203,8 +203,6 @@ namespace Terminal_setter
                     {
                         radek += "::IPaddr=" + TbIP4.Text + "::\r\n";
                     }
-                    // Only this method also writes the "::BR=" serial speed line. Output from
-                    // addline and copyline leaves it out until the next change.
                     radek += "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::\r\n::BR=" + CbBaudrate.Text + "::\r\n";
 
             TbBconfig.Text = radek;
@@ -297,12 +295,11 @@ namespace Terminal_setter
                     // from the top after a delete.
                     nahorudolu = 0;
                     dostran = 0;
-                    // Line1Text is assigned four times, so Line2Text to Line4Text keep their old
-                    // text until button3_Click redraws them.
+                    // All four lines are cleared until button3_Click redraws them.
                     dotMatrixDisplay1.Line1Text = "";
-                    dotMatrixDisplay1.Line1Text = "";
-                    dotMatrixDisplay1.Line1Text = "";
-                    dotMatrixDisplay1.Line1Text = "";
+                    dotMatrixDisplay1.Line2Text = "";
+                    dotMatrixDisplay1.Line3Text = "";
+                    dotMatrixDisplay1.Line4Text = "";
                     button3_Click(sender, e);
                 }
                 catch

@@ -169,8 +169,9 @@ namespace Terminal_setter
                 InfoLabel.Text = "STR";
                 InfoText.Text = "String text" + "\r\n" + "\r\n" + "maximum of 20 characters" + "\r\n" + "As a minimum, the maximum number of characters entered from the ASCII table in the range 1-255.";
                 panelSTRING.Visible = true;
-                // Every selection of STR adds 255 more items to each list, and nothing here clears
-                // them first.
+                // Every selection of STR fills both lists anew.
+                CbSTRMin.Items.Clear();
+                CbSTRMax.Items.Clear();
                 int j;
                 char c;
                 // Codes 1 to 31 and 127 to 255 are shown as two-digit hex, for example 0x07.
@@ -461,7 +462,7 @@ namespace Terminal_setter
                     CbREALFormat.Text = result[1];
                     TbREALRegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
                     TbREALMin.Text = result[7];
-                    TbREALMin.Text = result[8];
+                    TbREALMax.Text = result[8];
                     break;
                 case "TIME":
                     CbTIMEFormat.Visible = true;
@@ -473,6 +474,9 @@ namespace Terminal_setter
                 case "DATE":
                     CbDATEFormat.Visible = true;
                     CbDATEFormat.Text = result[1];
+                    TbDATERegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    TbDATEMin.Text = result[7];
+                    TbDATEMax.Text = result[8];
                     break;
                 case "STR":
                     CbSTRINGFormat.Text = result[1];
@@ -483,6 +487,8 @@ namespace Terminal_setter
                     int max = Convert.ToInt32(result[8]);
                     int j;
                     char c;
+                    CbSTRMin.Items.Clear();
+                    CbSTRMax.Items.Clear();
                     for (j = 1; j < 32; ++j)
                     {
                         CbSTRMin.Items.Add("0x" + Convert.ToString(j, 16).ToUpper().PadLeft(2, '0'));
@@ -523,8 +529,7 @@ namespace Terminal_setter
                     BitFalse.Text = result[7];
                     BitTrue.Text = result[8];
                     break;
-                // The case label here is written as "8Ulo", while CbType uses the item "8ULo".
-                case "8Ulo":
+                case "8ULo":
                     Cb8ULoFormat.Text = result[1];
                     Tb8ULoRegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
                     Tb8ULoMin.Text = result[7];

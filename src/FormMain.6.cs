@@ -29,7 +29,7 @@ namespace Terminal_setter
                 }
 
                 TreeViewMenu.ExpandAll();
-                changes = false;
+                changes = true;
             }
             else
             {

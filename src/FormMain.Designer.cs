@@ -543,7 +543,6 @@ namespace Terminal_setter
 			this.ChBIP2.Name = "ChBIP2";
 			this.ChBIP2.Size = new System.Drawing.Size(50, 20);
 			this.ChBIP2.Text = "IP2";
-			this.ChBIP2.Enabled = false;
 			this.ChBIP2.UseVisualStyleBackColor = true;
 			this.ChBIP2.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
 			// 
