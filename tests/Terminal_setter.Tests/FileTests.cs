@@ -81,7 +81,13 @@ namespace Terminal_setter.Tests
 		[Fact]
 		public void NewAndCloseOfferToSaveTheAddedEntry()
 		{
-			FormMain form = Ui.Ready();
+			using (FormMain form = Ui.Ready()) {
+				NewAndClose(form);
+			}
+		}
+
+		static void NewAndClose(FormMain form)
+		{
 			Ui.Click(form, "BtAddItem");
 			using (Ui.Answers answers = Ui.Answer("No")) {
 				Ui.Click(form, "newToolStripMenuItem");

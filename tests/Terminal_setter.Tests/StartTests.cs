@@ -16,7 +16,7 @@ namespace Terminal_setter.Tests
 			timer.Interval = 200;
 			timer.Tick += delegate {
 				timer.Stop();
-				FormMain form = Application.OpenForms.OfType<FormMain>().Single();
+				FormMain form = Application.OpenForms.OfType<FormMain>().Last();
 				config = Ui.Text(form, "TbBconfig");
 				Assert.True(Ui.Get<Control>(form, "groupBox6").Visible);
 				form.Close();
