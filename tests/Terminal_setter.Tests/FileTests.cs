@@ -82,31 +82,26 @@ namespace Terminal_setter.Tests
 		public void NewAndCloseOfferToSaveTheAddedEntry()
 		{
 			using (FormMain form = Ui.Ready()) {
-				NewAndClose(form);
+				Ui.Click(form, "BtAddItem");
+				using (Ui.Answers answers = Ui.Answer("No")) {
+					Ui.Click(form, "newToolStripMenuItem");
+					Assert.Equal(new[] { "Save changes?" }, answers.Seen);
+				}
+				Assert.Empty(Ui.Root(form).Nodes);
+				Assert.Equal("Input static line...", Ui.Text(form, "TbStatusLine"));
+				Assert.Equal(new[] { "0,0,Input static line..." }, Ui.Rows(form));
+				Assert.Equal("", Ui.Display(form).Line4Text);
+				Assert.False(Ui.Get<Control>(form, "Txt1").Visible);
+				Ui.Raise(Ui.Get<Control>(form, "TbStatusLine"), "OnEnter", EventArgs.Empty);
+				Ui.Get<TextBox>(form, "Txt1").Text = "Status";
+				Ui.Select(form, Ui.Root(form));
+				Ui.Click(form, "BtAddItem");
+				using (Ui.Answers answers = Ui.Answer("No")) {
+					Ui.Click(form, "closeToolStripMenuItem");
+					Assert.Equal(new[] { "Save changes?" }, answers.Seen);
+				}
+				Assert.True(form.IsDisposed);
 			}
-		}
-
-		static void NewAndClose(FormMain form)
-		{
-			Ui.Click(form, "BtAddItem");
-			using (Ui.Answers answers = Ui.Answer("No")) {
-				Ui.Click(form, "newToolStripMenuItem");
-				Assert.Equal(new[] { "Save changes?" }, answers.Seen);
-			}
-			Assert.Empty(Ui.Root(form).Nodes);
-			Assert.Equal("Input static line...", Ui.Text(form, "TbStatusLine"));
-			Assert.Equal(new[] { "0,0,Input static line..." }, Ui.Rows(form));
-			Assert.Equal("", Ui.Display(form).Line4Text);
-			Assert.False(Ui.Get<Control>(form, "Txt1").Visible);
-			Ui.Raise(Ui.Get<Control>(form, "TbStatusLine"), "OnEnter", EventArgs.Empty);
-			Ui.Get<TextBox>(form, "Txt1").Text = "Status";
-			Ui.Select(form, Ui.Root(form));
-			Ui.Click(form, "BtAddItem");
-			using (Ui.Answers answers = Ui.Answer("No")) {
-				Ui.Click(form, "closeToolStripMenuItem");
-				Assert.Equal(new[] { "Save changes?" }, answers.Seen);
-			}
-			Assert.True(form.IsDisposed);
 		}
 
 		[Fact]
