@@ -281,10 +281,6 @@ namespace Terminal_setter
         //shows the selected line in the editor, or the menu info for the root
         private void TreeViewMenu_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            if (e.Node == null)
-            {
-                return;
-            }
             // Selecting a node ends the status line editing.
             statusline = false;
             addNewToolStripMenuItem1.Enabled = true;

@@ -923,7 +923,7 @@ namespace Terminal_setter
 			this.label11.Location = new System.Drawing.Point(0, 0);
 			this.label11.Name = "label11";
 			this.label11.Size = new System.Drawing.Size(420, 16);
-			this.label11.Text = "Format                  Register               Min                       Max";
+			this.label11.Text = "Format                     Register                   Min                           Max";
 			// 
 			// Cb16UFormat
 			// 
@@ -966,7 +966,7 @@ namespace Terminal_setter
 			this.label12.Location = new System.Drawing.Point(0, 0);
 			this.label12.Name = "label12";
 			this.label12.Size = new System.Drawing.Size(420, 16);
-			this.label12.Text = "Format                  Register               Min                       Max";
+			this.label12.Text = "Format                     Register                   Min                           Max";
 			// 
 			// CbSTRINGFormat
 			// 
@@ -1025,7 +1025,7 @@ namespace Terminal_setter
 			this.label13.Location = new System.Drawing.Point(0, 0);
 			this.label13.Name = "label13";
 			this.label13.Size = new System.Drawing.Size(420, 16);
-			this.label13.Text = "Format                  Register               Min                       Max";
+			this.label13.Text = "Format                     Register                   Min                           Max";
 			// 
 			// Cb32SFormat
 			// 
@@ -1068,7 +1068,7 @@ namespace Terminal_setter
 			this.label19.Location = new System.Drawing.Point(0, 0);
 			this.label19.Name = "label19";
 			this.label19.Size = new System.Drawing.Size(420, 16);
-			this.label19.Text = "Format                  Register               Min                       Max";
+			this.label19.Text = "Format                     Register                   Min                           Max";
 			// 
 			// Cb32UFormat
 			// 
@@ -1111,7 +1111,7 @@ namespace Terminal_setter
 			this.label20.Location = new System.Drawing.Point(0, 0);
 			this.label20.Name = "label20";
 			this.label20.Size = new System.Drawing.Size(420, 16);
-			this.label20.Text = "Format                  Register               Min                       Max";
+			this.label20.Text = "Format                     Register                   Min                           Max";
 			// 
 			// Cb8ULoFormat
 			// 
@@ -1154,7 +1154,7 @@ namespace Terminal_setter
 			this.label52.Location = new System.Drawing.Point(0, 0);
 			this.label52.Name = "label52";
 			this.label52.Size = new System.Drawing.Size(420, 16);
-			this.label52.Text = "Format                  Register               Min                       Max";
+			this.label52.Text = "Format                     Register                   Min                           Max";
 			// 
 			// Cb8UHiFormat
 			// 
@@ -1197,7 +1197,7 @@ namespace Terminal_setter
 			this.label53.Location = new System.Drawing.Point(0, 0);
 			this.label53.Name = "label53";
 			this.label53.Size = new System.Drawing.Size(420, 16);
-			this.label53.Text = "Format                  Register               Min                       Max";
+			this.label53.Text = "Format                     Register                   Min                           Max";
 			// 
 			// Cb8SLoFormat
 			// 
@@ -1240,7 +1240,7 @@ namespace Terminal_setter
 			this.label54.Location = new System.Drawing.Point(0, 0);
 			this.label54.Name = "label54";
 			this.label54.Size = new System.Drawing.Size(420, 16);
-			this.label54.Text = "Format                  Register               Min                       Max";
+			this.label54.Text = "Format                     Register                   Min                           Max";
 			// 
 			// Cb16SFormat
 			// 
@@ -1283,7 +1283,7 @@ namespace Terminal_setter
 			this.label55.Location = new System.Drawing.Point(0, 0);
 			this.label55.Name = "label55";
 			this.label55.Size = new System.Drawing.Size(420, 16);
-			this.label55.Text = "Format                  Register               Min                       Max";
+			this.label55.Text = "Format                     Register                   Min                           Max";
 			// 
 			// Cb8SHiFormat
 			// 
@@ -1326,7 +1326,7 @@ namespace Terminal_setter
 			this.label56.Location = new System.Drawing.Point(0, 0);
 			this.label56.Name = "label56";
 			this.label56.Size = new System.Drawing.Size(420, 16);
-			this.label56.Text = "Format                  Register               Min                       Max";
+			this.label56.Text = "Format                     Register                   Min                           Max";
 			// 
 			// CbDATEFormat
 			// 
@@ -1369,7 +1369,7 @@ namespace Terminal_setter
 			this.label61.Location = new System.Drawing.Point(0, 0);
 			this.label61.Name = "label61";
 			this.label61.Size = new System.Drawing.Size(420, 16);
-			this.label61.Text = "Format                  Register               Min                       Max";
+			this.label61.Text = "Format                     Register                   Min                           Max";
 			// 
 			// CbTIMEFormat
 			// 
@@ -1412,7 +1412,7 @@ namespace Terminal_setter
 			this.label66.Location = new System.Drawing.Point(0, 0);
 			this.label66.Name = "label66";
 			this.label66.Size = new System.Drawing.Size(420, 16);
-			this.label66.Text = "Format                  Register               Min                       Max";
+			this.label66.Text = "Format                     Register                   Min                           Max";
 			// 
 			// CbREALFormat
 			// 
@@ -1455,7 +1455,7 @@ namespace Terminal_setter
 			this.label74.Location = new System.Drawing.Point(0, 0);
 			this.label74.Name = "label74";
 			this.label74.Size = new System.Drawing.Size(420, 16);
-			this.label74.Text = "Bit                         Register               False text              True text";
+			this.label74.Text = "Bit                             Register                   False text                 True text";
 			// 
 			// BITBit
 			// 

@@ -92,6 +92,11 @@ namespace Terminal_setter.Tests
 				TreeNode b = Ui.Add(form, "B");
 				Ui.Select(form, a);
 				Ui.AddSub(form, "A1");
+				Ui.Click(form, "collapseAllToolStripMenuItem");
+				Assert.True(Ui.Root(form).IsExpanded);
+				Assert.False(a.IsExpanded);
+				Ui.Click(form, "expandAllToolStripMenuItem1");
+				Assert.True(a.IsExpanded);
 				Ui.Select(form, a);
 				Ui.Click(form, "BtCopyItem");
 				string[] rows = { "0,0," + Text("Status"), "0,1," + Text("A"), "1,0," + Text("A1"), "0,0," + Text("B") };
