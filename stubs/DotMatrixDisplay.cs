@@ -1,5 +1,6 @@
 // Stand-in for the dot-matrix display control library, which can't be had here. It draws the
-// terminal's four display lines (Line1Text to Line4Text) as plain text and redraws on Refresh.
+// terminal's four display lines (Line1Text to Line4Text) as plain text, and redraws when a line
+// changes and on Refresh.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -7,10 +8,12 @@ namespace DotMatrixDisplay
 {
 	public class DotMatrixDisplay : Control
 	{
-		public string Line1Text { get; set; }
-		public string Line2Text { get; set; }
-		public string Line3Text { get; set; }
-		public string Line4Text { get; set; }
+		private readonly string[] lines = new string[4];
+
+		public string Line1Text { get { return lines[0]; } set { lines[0] = value; Invalidate(); } }
+		public string Line2Text { get { return lines[1]; } set { lines[1] = value; Invalidate(); } }
+		public string Line3Text { get { return lines[2]; } set { lines[2] = value; Invalidate(); } }
+		public string Line4Text { get { return lines[3]; } set { lines[3] = value; Invalidate(); } }
 
 		public DotMatrixDisplay()
 		{
@@ -23,7 +26,6 @@ namespace DotMatrixDisplay
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			string[] lines = { Line1Text, Line2Text, Line3Text, Line4Text };
 			int height = ClientSize.Height / lines.Length;
 			using (Brush brush = new SolidBrush(ForeColor)) {
 				for (int i = 0; i < lines.Length; i++) {
