@@ -283,16 +283,7 @@ namespace Terminal_setter
         {
             // Selecting a node ends the status line editing.
             statusline = false;
-            addNewToolStripMenuItem1.Enabled = true;
-            copyToolStripMenuItem1.Enabled = true;
-            removeToolStripMenuItem1.Enabled = true;
-            moveUpToolStripMenuItem1.Enabled = true;
-            moveDownToolStripMenuItem1.Enabled = true;
-            BtAddItem.Enabled = true;
-            BtCopyItem.Enabled = true;
-            BtRemoveItem.Enabled = true;
-            BtMoveUpItem.Enabled = true;
-            BtMoveDownItem.Enabled = true;
+            SetItemCommands(true);
             if (e.Node.Level == 0)
             {
                 ItemInfoClear();
@@ -352,21 +343,27 @@ namespace Terminal_setter
             }
         }
 
+        //turns the tree's edit commands on or off
+        private void SetItemCommands(bool enabled)
+        {
+            addNewToolStripMenuItem1.Enabled = enabled;
+            copyToolStripMenuItem1.Enabled = enabled;
+            removeToolStripMenuItem1.Enabled = enabled;
+            moveUpToolStripMenuItem1.Enabled = enabled;
+            moveDownToolStripMenuItem1.Enabled = enabled;
+            BtAddItem.Enabled = enabled;
+            BtCopyItem.Enabled = enabled;
+            BtRemoveItem.Enabled = enabled;
+            BtMoveUpItem.Enabled = enabled;
+            BtMoveDownItem.Enabled = enabled;
+        }
+
         //if the line is clicked the writing line is appered.
         private void TbStatusLine_Enter(object sender, System.EventArgs e)
         {
             // While the status line is being edited, no tree node is selected, so the tree editing
             // commands are turned off.
-            addNewToolStripMenuItem1.Enabled = false;
-            copyToolStripMenuItem1.Enabled = false;
-            removeToolStripMenuItem1.Enabled = false;
-            moveUpToolStripMenuItem1.Enabled = false;
-            moveDownToolStripMenuItem1.Enabled = false;
-            BtAddItem.Enabled = false;
-            BtCopyItem.Enabled = false;
-            BtRemoveItem.Enabled = false;
-            BtMoveUpItem.Enabled = false;
-            BtMoveDownItem.Enabled = false;
+            SetItemCommands(false);
 
             statusline = true;
             TreeViewMenu.SelectedNode = null;
