@@ -270,6 +270,7 @@ namespace Terminal_setter
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ItemInfoClear();
+            StreamReader sr = null;
 
             try
             {
@@ -283,7 +284,7 @@ namespace Terminal_setter
                 if (result == DialogResult.OK)
                 {
                     Stream myStream = openFileDialog1.OpenFile();
-                    StreamReader sr = new StreamReader(myStream, Encoding.UTF8);
+                    sr = new StreamReader(myStream, Encoding.UTF8);
 
                     TreeViewMenu.Nodes[0].Nodes.Clear();
                     // Up to 50 header lines are scanned. The loop ends early by forcing i to 50
@@ -416,13 +417,16 @@ namespace Terminal_setter
                     generatebconfig(sender, e);
                     this.button3_Click(sender, e);
                     TreeViewMenu.ExpandAll();
+                    changes = false;
                 }
-                // This is cleared even when the dialog is cancelled.
-                changes = false;
                 this.TreeViewMenu.Enabled = true;
             }
             catch
             {
+                if (sr != null)
+                {
+                    sr.Close();
+                }
                 string message = "File error!";
                 string caption = "File error!";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -455,11 +459,13 @@ namespace Terminal_setter
 
                     dostran = dostran - 1;
 
-                    // When the cursor is 1, index -1 throws, and the whole step is skipped by the
-                    // outer catch. By then dostran has already been decremented and the
-                    // sub-cursors reset.
-                    answer = TreeViewMenu.Nodes[0].Nodes[nahorudolu - 2].Text.Split(delimiter);
-                    dotMatrixDisplay1.Line1Text = answer[0] + "|" + answer[1] + "|" + answer[2];
+                    // The first entry has no entry above it, so the top line stays empty.
+                    dotMatrixDisplay1.Line1Text = "";
+                    if (nahorudolu > 1)
+                    {
+                        answer = TreeViewMenu.Nodes[0].Nodes[nahorudolu - 2].Text.Split(delimiter);
+                        dotMatrixDisplay1.Line1Text = answer[0] + "|" + answer[1] + "|" + answer[2];
+                    }
 
                     answer = TreeViewMenu.Nodes[0].Nodes[nahorudolu - 1].Text.Split(delimiter);
                     dotMatrixDisplay1.Line2Text = answer[0] + "|" + answer[1] + "|" + answer[2];

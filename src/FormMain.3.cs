@@ -112,11 +112,15 @@ namespace Terminal_setter
         {
             TreeNode parent_node1;
             TreeNode copy;
+            // With nothing selected there is nothing to copy, and the root has no parent to hold
+            // a copy, so both leave the tree as it is.
+            if (TreeViewMenu.SelectedNode == null || TreeViewMenu.SelectedNode.Parent == null)
+            {
+                return;
+            }
             // Clone copies the node together with its subtree. The copy is appended at the end of
             // the parent's children, not right after the original.
             copy = (TreeNode)TreeViewMenu.SelectedNode.Clone();
-            // Copying the root fails here, because its Parent is null and this method has no
-            // fallback.
             parent_node1 = TreeViewMenu.SelectedNode.Parent;
             parent_node1.Nodes.Add(copy);
             TreeViewMenu.SelectedNode = parent_node1.LastNode;

@@ -31,11 +31,22 @@ namespace Terminal_setter
                 // Retrieve the node that was dragged.
                 movenode = (TreeNode)e.Data.GetData(typeof(TreeNode));
 
-                // Confirm that the node at the drop location is not the dragged node
-                if (movenode != targetNode)
+                // A node inside the dragged node's own subtree would be removed together with it.
+                TreeNode up = targetNode;
+                while (up != null && up != movenode)
                 {
+                    up = up.Parent;
+                }
+
+                // Confirm that there is a node at the drop location and that it is neither the
+                // dragged node nor inside it
+                if (targetNode != null && up != movenode)
+                {
+                    // The dragged node's own sub levels move with it, and only three levels are
+                    // written, so a node with sub entries can go less deep.
+                    int levels = movenode.Nodes.Count == 0 ? 0 : movenode.Nodes.Cast<TreeNode>().Any(node => node.Nodes.Count > 0) ? 2 : 1;
                     // Retrieve the node at the drop location.
-                    if (targetNode.Level > 2)
+                    if (targetNode.Level + levels > 2)
                     {
                         submenu = false;
                     }
@@ -51,7 +62,8 @@ namespace Terminal_setter
                     // result is set by the MyMessageBox dialog: 1 inserts the dragged node before
                     // the target, 2 inserts it after, 3 adds it as a child. Any other value leaves
                     // the tree unchanged.
-                    if (result == 1)
+                    // The root has no parent, so nothing can go before or after it.
+                    if (result == 1 && targetNode.Parent != null && targetNode.Level + levels <= 3)
                     {
                         // The clone is inserted before the original is removed. While movenode is
                         // still present, targetNode.Index is measured with it in place.
@@ -61,7 +73,7 @@ namespace Terminal_setter
                         changes = true;
                     }
 
-                    if (result == 2)
+                    if (result == 2 && targetNode.Parent != null && targetNode.Level + levels <= 3)
                     {
                         targetNode.Parent.Nodes.Insert(targetNode.Index + 1, (TreeNode)movenode.Clone());
                         movenode.Remove();
@@ -453,21 +465,21 @@ namespace Terminal_setter
             {
                 case "REAL":
                     CbREALFormat.Text = result[1];
-                    TbREALRegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    TbREALRegister.Text = result[4];
                     TbREALMin.Text = result[7];
                     TbREALMax.Text = result[8];
                     break;
                 case "TIME":
                     CbTIMEFormat.Visible = true;
                     CbTIMEFormat.Text = result[1];
-                    TbTIMERegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    TbTIMERegister.Text = result[4];
                     TbTIMEMin.Text = result[7];
                     TbTIMEMax.Text = result[8];
                     break;
                 case "DATE":
                     CbDATEFormat.Visible = true;
                     CbDATEFormat.Text = result[1];
-                    TbDATERegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    TbDATERegister.Text = result[4];
                     TbDATEMin.Text = result[7];
                     TbDATEMax.Text = result[8];
                     break;
@@ -524,49 +536,49 @@ namespace Terminal_setter
                     break;
                 case "8ULo":
                     Cb8ULoFormat.Text = result[1];
-                    Tb8ULoRegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    Tb8ULoRegister.Text = result[4];
                     Tb8ULoMin.Text = result[7];
                     Tb8ULoMax.Text = result[8];
                     break;
                 case "8UHi":
                     Cb8UHiFormat.Text = result[1];
-                    Tb8UHiRegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    Tb8UHiRegister.Text = result[4];
                     Tb8UHiMin.Text = result[7];
                     Tb8UHiMax.Text = result[8];
                     break;
                 case "16U":
                     Cb16UFormat.Text = result[1];
-                    Tb16URegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    Tb16URegister.Text = result[4];
                     Tb16UMin.Text = result[7];
                     Tb16UMax.Text = result[8];
                     break;
                 case "32U":
                     Cb32UFormat.Text = result[1];
-                    Tb32URegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    Tb32URegister.Text = result[4];
                     Tb32UMin.Text = result[7];
                     Tb32UMax.Text = result[8];
                     break;
                 case "8SLo":
                     Cb8SLoFormat.Text = result[1];
-                    Tb8SLoRegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    Tb8SLoRegister.Text = result[4];
                     Tb8SLoMin.Text = result[7];
                     Tb8SLoMax.Text = result[8];
                     break;
                 case "8SHi":
                     Cb8SHiFormat.Text = result[1];
-                    Tb8SHiRegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    Tb8SHiRegister.Text = result[4];
                     Tb8SHiMin.Text = result[7];
                     Tb8SHiMax.Text = result[8];
                     break;
                 case "16S":
                     Cb16SFormat.Text = result[1];
-                    Tb16SRegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    Tb16SRegister.Text = result[4];
                     Tb16SMin.Text = result[7];
                     Tb16SMax.Text = result[8];
                     break;
                 case "32S":
                     Cb32SFormat.Text = result[1];
-                    Tb32SRegister.Text = Convert.ToString(Convert.ToInt64(result[4]));
+                    Tb32SRegister.Text = result[4];
                     Tb32SMin.Text = result[7];
                     Tb32SMax.Text = result[8];
                     break;

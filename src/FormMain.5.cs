@@ -16,6 +16,7 @@ namespace Terminal_setter
 		{
 			string line;
 			string reg;
+			int register, bit;
 			
 			// playchanges is false while FillItemInfo fills the editor from a record.
 			if (!playchanges) {
@@ -92,10 +93,12 @@ namespace Terminal_setter
 					format = "x";
 					// Packs register and bit number into one index as register * 16 + bit, e.g.
 					// register 5, bit 3 gives 83. This assumes bit is in 0..15; a larger bit
-					// spills into the next register's range. Convert.ToInt32 throws
-					// FormatException on an empty or non-numeric box, and that exception escapes
-					// this event handler.
-					reg = Convert.ToString((Convert.ToInt32(BITRegister.Text) * 16) + Convert.ToInt32(BITBit.Text));
+					// spills into the next register's range. While a box is empty or holds no
+					// number, as while it is retyped, the record stays as it is.
+					if (!Int32.TryParse(BITRegister.Text, out register) || !Int32.TryParse(BITBit.Text, out bit)) {
+						return;
+					}
+					reg = Convert.ToString((register * 16) + bit);
 					if (connection.Text == "TCP") {
 						// For BIT the min and max fields carry the texts shown for false and true
 						// instead of numeric limits.
@@ -229,7 +232,10 @@ namespace Terminal_setter
 					format = "x";
 					// The same register * 16 + bit packing as the status-line branch, e.g. 2 and
 					// 15 give 47. Keep both copies in sync.
-					reg = Convert.ToString((Convert.ToInt32(BITRegister.Text) * 16) + Convert.ToInt32(BITBit.Text));
+					if (!Int32.TryParse(BITRegister.Text, out register) || !Int32.TryParse(BITBit.Text, out bit)) {
+						return;
+					}
+					reg = Convert.ToString((register * 16) + bit);
 					if (connection.Text == "TCP") {
 						line = Txt1.Text + "," + format + "," + Txt2.Text + "," + ipaddr.SelectedIndex.ToString() + "," + reg.ToString() + "," + CbType.Text + "," + ReadWrite.SelectedIndex + "," + BitFalse.Text + "," + BitTrue.Text + ";";
 					} else {

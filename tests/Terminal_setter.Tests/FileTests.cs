@@ -96,6 +96,9 @@ namespace Terminal_setter.Tests
 				Ui.Get<TextBox>(form, "Txt1").Text = "Status";
 				Ui.Select(form, Ui.Root(form));
 				Ui.Click(form, "BtAddItem");
+				using (Ui.Answer("No", "Cancel")) {
+					Ui.Click(form, "openToolStripMenuItem");
+				}
 				using (Ui.Answers answers = Ui.Answer("No")) {
 					Ui.Click(form, "closeToolStripMenuItem");
 					Assert.Equal(new[] { "Save changes?" }, answers.Seen);

@@ -74,6 +74,10 @@ namespace Terminal_setter.Tests
 				Assert.Equal("Clock      ", Ui.Display(form).Line4Text);
 				Assert.Equal("0,0," + record, Ui.Rows(form)[0]);
 				Assert.True(Ui.Get<TreeView>(form, "TreeViewMenu").Enabled);
+				Ui.Get<ComboBox>(form, "CbType").SelectedItem = "BIT";
+				Ui.Get<TextBox>(form, "BITRegister").Text = "";
+				Ui.Get<TextBox>(form, "BITRegister").Text = "2";
+				Assert.Equal("Clock,x,,R0,32,BIT,0,,;", Ui.Text(form, "TbStatusLine"));
 			}
 		}
 
@@ -85,9 +89,12 @@ namespace Terminal_setter.Tests
 					Ui.Click(form, "BtAddItem");
 					Assert.Equal(new[] { "Item not selected!" }, answers.Seen);
 				}
+				Ui.Click(form, "BtCopyItem");
 				Ui.Raise(Ui.Get<Control>(form, "TbStatusLine"), "OnEnter", EventArgs.Empty);
 				Ui.Get<TextBox>(form, "Txt1").Text = "Status";
 				Ui.Select(form, Ui.Root(form));
+				Ui.Click(form, "BtCopyItem");
+				Assert.Equal(new[] { "0,0," + Text("Status") }, Ui.Rows(form));
 				TreeNode a = Ui.Add(form, "A");
 				TreeNode b = Ui.Add(form, "B");
 				Ui.Select(form, a);
@@ -136,16 +143,31 @@ namespace Terminal_setter.Tests
 				Assert.Equal(Text("Alpha"), alpha.Text);
 				Assert.Equal("Speed,xxx,,0,0,16U,0,5,50;", speed.Text);
 				Assert.Contains("0,0,Speed,xxx,,0,0,16U,0,5,50;", Ui.Rows(form));
+				Ui.Get<TextBox>(form, "Tb16URegister").Text = "";
+				Ui.Select(form, alpha);
+				Ui.Select(form, speed);
+				Assert.Equal("", Ui.Text(form, "Tb16URegister"));
+				Ui.Get<ComboBox>(form, "CbType").SelectedItem = "BIT";
+				Ui.Get<TextBox>(form, "BITRegister").Text = "";
+				Ui.Get<TextBox>(form, "BITRegister").Text = "5";
+				Ui.Get<ComboBox>(form, "BITBit").Text = "3";
+				Assert.Equal("Speed,x,,0,83,BIT,0,,;", speed.Text);
 			}
 		}
 
 		static void Drop(FormMain form, string moved, string target, string answer)
 		{
+			Drop(form, Find(form, moved), Find(form, target), answer);
+		}
+
+		// Drops the moved node on the target, or on the empty space below the entries when the
+		// target is null.
+		static void Drop(FormMain form, TreeNode moved, TreeNode target, params string[] answers)
+		{
 			TreeView tree = Ui.Get<TreeView>(form, "TreeViewMenu");
-			TreeNode targetNode = Find(form, target);
-			Point point = tree.PointToScreen(new Point(targetNode.Bounds.X + 2, targetNode.Bounds.Y + targetNode.Bounds.Height / 2));
-			using (Ui.Answer(answer)) {
-				Ui.Raise(tree, "OnDragDrop", new DragEventArgs(new DataObject(Find(form, moved)), 0, point.X, point.Y, DragDropEffects.Move, DragDropEffects.Move));
+			Point point = tree.PointToScreen(target == null ? new Point(5, tree.ClientSize.Height - 5) : new Point(target.Bounds.X + 2, target.Bounds.Y + target.Bounds.Height / 2));
+			using (Ui.Answer(answers)) {
+				Ui.Raise(tree, "OnDragDrop", new DragEventArgs(new DataObject(moved), 0, point.X, point.Y, DragDropEffects.Move, DragDropEffects.Move));
 			}
 		}
 
@@ -161,7 +183,21 @@ namespace Terminal_setter.Tests
 				Drop(form, "C", "B", "After");
 				Assert.Equal(new[] { "A", "B", "C" }, Ui.Root(form).Nodes.Cast<TreeNode>().Select(node => node.Text.Substring(0, 1)));
 				Drop(form, "C", "A", "As sub entry");
-				Assert.Equal(new[] { "0,0," + Text("Status"), "0,1," + Text("A"), "1,0," + Text("C"), "0,0," + Text("B") }, Ui.Rows(form));
+				string[] rows = { "0,0," + Text("Status"), "0,1," + Text("A"), "1,0," + Text("C"), "0,0," + Text("B") };
+				Assert.Equal(rows, Ui.Rows(form));
+				TreeNode a = Find(form, "A");
+				Drop(form, a, null, "Cancel");
+				Drop(form, a, Ui.Root(form), "Before");
+				Drop(form, a, a.FirstNode, "As sub entry");
+				Assert.Equal(rows, Ui.Rows(form));
+				Ui.Select(form, a.FirstNode);
+				Ui.AddSub(form, "C1");
+				Ui.Select(form, Find(form, "B"));
+				TreeNode b1 = Ui.AddSub(form, "B1");
+				rows = Ui.Rows(form);
+				Drop(form, a, b1, "Before");
+				Drop(form, a, Find(form, "B"), "As sub entry", "Cancel");
+				Assert.Equal(rows, Ui.Rows(form));
 			}
 		}
 
@@ -185,6 +221,11 @@ namespace Terminal_setter.Tests
 				Ui.Click(form, "BtLeft");
 				Assert.Equal(new[] { "A||", "B||", "C||" }, new[] { display.Line1Text, display.Line2Text, display.Line3Text });
 				Ui.Click(form, "BtUP");
+				Assert.Same(Find(form, "A"), tree.SelectedNode);
+				Ui.AddSub(form, "A1");
+				Ui.Click(form, "BtRight");
+				Ui.Click(form, "BtLeft");
+				Assert.Equal(new[] { "", "A||", "B||" }, new[] { display.Line1Text, display.Line2Text, display.Line3Text });
 				Assert.Same(Find(form, "A"), tree.SelectedNode);
 			}
 		}
