@@ -63,7 +63,8 @@ namespace Terminal_setter
                     // the target, 2 inserts it after, 3 adds it as a child. Any other value leaves
                     // the tree unchanged.
                     // The root has no parent, so nothing can go before or after it.
-                    if (result == 1 && targetNode.Parent != null && targetNode.Level + levels <= 3)
+                    bool beside = targetNode.Parent != null && targetNode.Level + levels <= 3;
+                    if (result == 1 && beside)
                     {
                         // The clone is inserted before the original is removed. While movenode is
                         // still present, targetNode.Index is measured with it in place.
@@ -73,7 +74,7 @@ namespace Terminal_setter
                         changes = true;
                     }
 
-                    if (result == 2 && targetNode.Parent != null && targetNode.Level + levels <= 3)
+                    if (result == 2 && beside)
                     {
                         targetNode.Parent.Nodes.Insert(targetNode.Index + 1, (TreeNode)movenode.Clone());
                         movenode.Remove();
