@@ -544,7 +544,7 @@ namespace Terminal_setter
 			this.ChBIP2.Size = new System.Drawing.Size(50, 20);
 			this.ChBIP2.Text = "IP2";
 			this.ChBIP2.UseVisualStyleBackColor = true;
-			this.ChBIP2.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+			this.ChBIP2.CheckedChanged += new System.EventHandler(this.ChBIP2_CheckedChanged);
 			// 
 			// TbIP2
 			// 
@@ -570,7 +570,7 @@ namespace Terminal_setter
 			this.ChBIP3.Text = "IP3";
 			this.ChBIP3.Enabled = false;
 			this.ChBIP3.UseVisualStyleBackColor = true;
-			this.ChBIP3.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+			this.ChBIP3.CheckedChanged += new System.EventHandler(this.ChBIP3_CheckedChanged);
 			// 
 			// TbIP3
 			// 
@@ -596,7 +596,7 @@ namespace Terminal_setter
 			this.ChBIP4.Text = "IP4";
 			this.ChBIP4.Enabled = false;
 			this.ChBIP4.UseVisualStyleBackColor = true;
-			this.ChBIP4.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+			this.ChBIP4.CheckedChanged += new System.EventHandler(this.ChBIP4_CheckedChanged);
 			// 
 			// TbIP4
 			// 
@@ -673,7 +673,7 @@ namespace Terminal_setter
 			this.BtLeft.Size = new System.Drawing.Size(58, 26);
 			this.BtLeft.Text = "Left";
 			this.BtLeft.UseVisualStyleBackColor = true;
-			this.BtLeft.Click += new System.EventHandler(this.button2_Click);
+			this.BtLeft.Click += new System.EventHandler(this.BtLeft_Click);
 			// 
 			// BtUP
 			// 
@@ -682,7 +682,7 @@ namespace Terminal_setter
 			this.BtUP.Size = new System.Drawing.Size(58, 26);
 			this.BtUP.Text = "Up";
 			this.BtUP.UseVisualStyleBackColor = true;
-			this.BtUP.Click += new System.EventHandler(this.button6_Click);
+			this.BtUP.Click += new System.EventHandler(this.BtUP_Click);
 			// 
 			// BtDown
 			// 
@@ -691,7 +691,7 @@ namespace Terminal_setter
 			this.BtDown.Size = new System.Drawing.Size(58, 26);
 			this.BtDown.Text = "Down";
 			this.BtDown.UseVisualStyleBackColor = true;
-			this.BtDown.Click += new System.EventHandler(this.button3_Click);
+			this.BtDown.Click += new System.EventHandler(this.BtDown_Click);
 			// 
 			// BtRight
 			// 
@@ -700,7 +700,7 @@ namespace Terminal_setter
 			this.BtRight.Size = new System.Drawing.Size(58, 26);
 			this.BtRight.Text = "Right";
 			this.BtRight.UseVisualStyleBackColor = true;
-			this.BtRight.Click += new System.EventHandler(this.button5_Click);
+			this.BtRight.Click += new System.EventHandler(this.BtRight_Click);
 			// 
 			// GbItemInfo
 			// 
@@ -839,7 +839,7 @@ namespace Terminal_setter
 			this.connection.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.connection.Items.AddRange(new object[] { "TCP", "RTU" });
 			this.connection.Visible = false;
-			this.connection.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+			this.connection.SelectedIndexChanged += new System.EventHandler(this.connection_SelectedIndexChanged);
 			this.connection.SelectedIndexChanged += new System.EventHandler(this.ChangeItem);
 			// 
 			// TBCheckBox13
@@ -1551,7 +1551,7 @@ namespace Terminal_setter
 			this.TbBconfig.ReadOnly = true;
 			this.TbBconfig.ScrollBars = System.Windows.Forms.ScrollBars.Both;
 			this.TbBconfig.WordWrap = false;
-			this.TbBconfig.MouseLeave += new System.EventHandler(this.textBox1_MouseLeave);
+			this.TbBconfig.MouseLeave += new System.EventHandler(this.TbBconfig_MouseLeave);
 			// 
 			// openFileDialog1
 			// 

@@ -299,12 +299,12 @@ namespace Terminal_setter
                     // from the top after a delete.
                     nahorudolu = 0;
                     dostran = 0;
-                    // All four lines are cleared until button3_Click redraws them.
+                    // All four lines are cleared until BtDown_Click redraws them.
                     dotMatrixDisplay1.Line1Text = "";
                     dotMatrixDisplay1.Line2Text = "";
                     dotMatrixDisplay1.Line3Text = "";
                     dotMatrixDisplay1.Line4Text = "";
-                    button3_Click(sender, e);
+                    BtDown_Click(sender, e);
                 }
                 catch
                 {
@@ -315,7 +315,7 @@ namespace Terminal_setter
             
         }
 
-        private void textBox1_MouseLeave(object sender, EventArgs e)
+        private void TbBconfig_MouseLeave(object sender, EventArgs e)
         {
             groupBox2.Height = 150;
         }

@@ -13,7 +13,7 @@ namespace Terminal_setter
         /// redraws the three menu lines. Any exception, such as an out-of-range index on an empty
         /// branch, is swallowed, so the screen and the cursor simply stay where they are.
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void BtDown_Click(object sender, EventArgs e)
         {
             try
             {
@@ -180,10 +180,10 @@ namespace Terminal_setter
 
         /// <summary>
         /// Steps one level deeper into the entry under the cursor, but only when it has children.
-        /// The sub-cursors are not reset here, so this relies on button2_Click having set them to 1
+        /// The sub-cursors are not reset here, so this relies on BtLeft_Click having set them to 1
         /// when leaving a level.
         /// </summary>
-        private void button5_Click(object sender, EventArgs e)
+        private void BtRight_Click(object sender, EventArgs e)
         {
             try
             {
@@ -415,7 +415,7 @@ namespace Terminal_setter
                     // regenerated from it.
                     sr.Close();
                     generatebconfig(sender, e);
-                    this.button3_Click(sender, e);
+                    this.BtDown_Click(sender, e);
                     TreeViewMenu.ExpandAll();
                     changes = false;
                 }
@@ -442,7 +442,7 @@ namespace Terminal_setter
         /// Steps back up one level and resets both sub-cursors to 1. Re-entering a level therefore
         /// always starts at its first entry.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void BtLeft_Click(object sender, EventArgs e)
         {
             try
             {

@@ -91,12 +91,12 @@ namespace Terminal_setter
                         changes = true;
                     }
                 }
-                // These reset values and the button3_Click call run after every drop of a
+                // These reset values and the BtDown_Click call run after every drop of a
                 // TreeNode, even when the node is dropped on itself or the dialog is cancelled.
                 subnahorudolu = 1;
                 nahorudolu = 1;
                 dostran = 0;
-                button3_Click(sender, e);
+                BtDown_Click(sender, e);
             }
         }
 
@@ -104,7 +104,7 @@ namespace Terminal_setter
         private void CbType_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // this is a function responsible for a comboboxe of the value of connection type
-            comboBox1_SelectedIndexChanged(sender, e);
+            connection_SelectedIndexChanged(sender, e);
             // this command is quite important. when user will switch from one line to the
             // another one every panel conected to the type of line must be switched off.
             // Then only the panel responsible for the actual value of the combobox is shown.
@@ -339,7 +339,7 @@ namespace Terminal_setter
         }
 
         // this is a function responsible for a comboboxe of the value of connection type
-        private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void connection_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // Only "TCP" and "RTU" change the controls; any other text leaves them as they are.
             if (connection.Text == "TCP")

@@ -364,7 +364,7 @@ namespace Terminal_setter
 		/// IP3 becomes available. So an address can only be switched off when every later one is
 		/// already off.
 		/// </summary>
-		private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
+		private void ChBIP2_CheckedChanged(object sender, System.EventArgs e)
 		{
 			TbIP2.Enabled = ChBIP2.Checked;
 			TbDescIP2.Enabled = ChBIP2.Checked;
@@ -406,7 +406,7 @@ namespace Terminal_setter
 		/// <summary>
 		/// Same chain rule as for IP2, one step further. IP2 is locked while IP3 is checked.
 		/// </summary>
-		private void checkBox2_CheckedChanged(object sender, System.EventArgs e)
+		private void ChBIP3_CheckedChanged(object sender, System.EventArgs e)
 		{
 			TbIP3.Enabled = ChBIP3.Checked;
 			TbDescIP3.Enabled = ChBIP3.Checked;
@@ -443,7 +443,7 @@ namespace Terminal_setter
 		/// <summary>
 		/// IP4 is the end of the chain, so there is no next box to enable.
 		/// </summary>
-		private void checkBox3_CheckedChanged(object sender, System.EventArgs e)
+		private void ChBIP4_CheckedChanged(object sender, System.EventArgs e)
 		{
 			TbIP4.Enabled = ChBIP4.Checked;
 			TbDescIP4.Enabled = ChBIP4.Checked;
@@ -568,7 +568,7 @@ namespace Terminal_setter
 		/// Moves the simulated display one item up at the current level. Lines 1 to 3 show the
 		/// surrounding items and line 4 shows the status line.
 		/// </summary>
-		private void button6_Click(object sender, System.EventArgs e)
+		private void BtUP_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
