@@ -102,9 +102,9 @@ namespace Terminal_setter
 					if (connection.Text == "TCP") {
 						// For BIT the min and max fields carry the texts shown for false and true
 						// instead of numeric limits.
-						line = Txt1.Text + "," + format + "," + Txt2.Text + "," + ipaddr.SelectedIndex.ToString() + "," + reg.ToString() + "," + CbType.Text + "," + ReadWrite.SelectedIndex + "," + BitFalse.Text + "," + BitTrue.Text + ";";
+						line = Txt1.Text + "," + format + "," + Txt2.Text + "," + ipaddr.SelectedIndex.ToString() + "," + reg + "," + CbType.Text + "," + ReadWrite.SelectedIndex + "," + BitFalse.Text + "," + BitTrue.Text + ";";
 					} else {
-						line = Txt1.Text + "," + format + "," + Txt2.Text + ",R" + TbModbusAdr.Text + "," + reg.ToString() + "," + CbType.Text + "," + ReadWrite.SelectedIndex + "," + BitFalse.Text + "," + BitTrue.Text + ";";
+						line = Txt1.Text + "," + format + "," + Txt2.Text + ",R" + TbModbusAdr.Text + "," + reg + "," + CbType.Text + "," + ReadWrite.SelectedIndex + "," + BitFalse.Text + "," + BitTrue.Text + ";";
 					}
 					setstatusline(line);
 				}
@@ -237,9 +237,9 @@ namespace Terminal_setter
 					}
 					reg = Convert.ToString((register * 16) + bit);
 					if (connection.Text == "TCP") {
-						line = Txt1.Text + "," + format + "," + Txt2.Text + "," + ipaddr.SelectedIndex.ToString() + "," + reg.ToString() + "," + CbType.Text + "," + ReadWrite.SelectedIndex + "," + BitFalse.Text + "," + BitTrue.Text + ";";
+						line = Txt1.Text + "," + format + "," + Txt2.Text + "," + ipaddr.SelectedIndex.ToString() + "," + reg + "," + CbType.Text + "," + ReadWrite.SelectedIndex + "," + BitFalse.Text + "," + BitTrue.Text + ";";
 					} else {
-						line = Txt1.Text + "," + format + "," + Txt2.Text + ",R" + TbModbusAdr.Text + "," + reg.ToString() + "," + CbType.Text + "," + ReadWrite.SelectedIndex + "," + BitFalse.Text + "," + BitTrue.Text + ";";
+						line = Txt1.Text + "," + format + "," + Txt2.Text + ",R" + TbModbusAdr.Text + "," + reg + "," + CbType.Text + "," + ReadWrite.SelectedIndex + "," + BitFalse.Text + "," + BitTrue.Text + ";";
 					}
 					changeline(line);
 				}

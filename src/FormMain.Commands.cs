@@ -11,21 +11,14 @@ namespace Terminal_setter
             
             if (TreeViewMenu.SelectedNode != null)
             {
-                
-                string text;
-                
-                text = "";
-            
-                text = "TEXT,,,0,,TEXT,0,,;";
-               
-                addline(text);
+                addline("TEXT,,,0,,TEXT,0,,;");
                 // The count is computed after addline, so it includes the new entry.
                 int treecount = CountItems();
                 // Only warns: the entry has already been added and stays in the tree when the
                 // limit of 100 is exceeded.
                 if (treecount > 100)
                 {
-                    DialogResult rslt = MessageBox.Show("Maximum number of entries is 100!", "Item count");
+                    MessageBox.Show("Maximum number of entries is 100!", "Item count");
                 }
 
                 TreeViewMenu.ExpandAll();
@@ -33,7 +26,7 @@ namespace Terminal_setter
             }
             else
             {
-                DialogResult rslt = MessageBox.Show("Item not selected!");
+                MessageBox.Show("Item not selected!");
             }
        
             
@@ -72,7 +65,7 @@ namespace Terminal_setter
             }
             else
             {
-                DialogResult rslt = MessageBox.Show("Item not selected!");
+                MessageBox.Show("Item not selected!");
             }
         }
 
@@ -85,7 +78,7 @@ namespace Terminal_setter
             int treecount = CountItems();
             if (treecount > 100)
             {
-                DialogResult rslt = MessageBox.Show("Maximum number of entries is 100!", "Item count");
+                MessageBox.Show("Maximum number of entries is 100!", "Item count");
             }
 
         }

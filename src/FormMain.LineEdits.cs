@@ -45,26 +45,26 @@ namespace Terminal_setter
                     }
                     // SelectedIndex is -1 when no backlight entry is chosen, which writes
                     // "::LCD=-1::".
-                    radek += "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::\r\n::BR=" + CbBaudrate.Text + "::\r\n";
+                    radek += "::LCD=" + CbLight.SelectedIndex + "::\r\n::BR=" + CbBaudrate.Text + "::\r\n";
             TbBconfig.Text = radek;
             TbBconfig.AppendText("::Param_begin::\r\n");
             // The status line is always the first parameter entry, at level 0 with zero children.
-            TbBconfig.AppendText(("0,0," + TbStatusLine.Text + "\r\n"));
+            TbBconfig.AppendText("0,0," + TbStatusLine.Text + "\r\n");
             for (int i = 1; i <= TreeViewMenu.Nodes[0].Nodes.Count; i++)
             {
                 // Each entry is "level,childCount,text". Level 0 is a direct child of the root,
                 // and childCount tells the reader how many deeper lines follow. For example, a top
                 // item with two sub-items gives "0,2,<text>", followed by two "1,..." lines.
-                TbBconfig.AppendText((0 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Text + "\r\n"));
+                TbBconfig.AppendText(0 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Text + "\r\n");
                 for (int j = 1; j <= TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count; j++)
                 {
-                    TbBconfig.AppendText((1 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Text + "\r\n"));
+                    TbBconfig.AppendText(1 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Text + "\r\n");
                     // Only three levels below the root are written. Nodes deeper than level 2 are
                     // dropped, and a level-2 entry always reports 0 children.
                     for (int k = 1; k <= TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count; k++)
                     {
 
-                        TbBconfig.AppendText((2 + ",0," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes[k - 1].Text + "\r\n"));
+                        TbBconfig.AppendText(2 + ",0," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes[k - 1].Text + "\r\n");
 
                     }
                 }
@@ -139,21 +139,21 @@ namespace Terminal_setter
                     {
                         radek += "::IPaddr=" + TbIP4.Text + "::\r\n";
                     }
-                    radek += "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::\r\n::BR=" + CbBaudrate.Text + "::\r\n";
+                    radek += "::LCD=" + CbLight.SelectedIndex + "::\r\n::BR=" + CbBaudrate.Text + "::\r\n";
 
             TbBconfig.Text = radek;
             TbBconfig.AppendText("::Param_begin::\r\n");
-            TbBconfig.AppendText(("0,0," + TbStatusLine.Text + "\r\n"));
+            TbBconfig.AppendText("0,0," + TbStatusLine.Text + "\r\n");
             for (int i = 1; i <= TreeViewMenu.Nodes[0].Nodes.Count; i++)
             {
-                TbBconfig.AppendText((0 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Text + "\r\n"));
+                TbBconfig.AppendText(0 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Text + "\r\n");
                 for (int j = 1; j <= TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count; j++)
                 {
-                    TbBconfig.AppendText((1 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Text + "\r\n"));
+                    TbBconfig.AppendText(1 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Text + "\r\n");
                     for (int k = 1; k <= TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count; k++)
                     {
 
-                        TbBconfig.AppendText((2 + ",0," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes[k - 1].Text + "\r\n"));
+                        TbBconfig.AppendText(2 + ",0," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes[k - 1].Text + "\r\n");
 
                     }
                 }
@@ -207,21 +207,21 @@ namespace Terminal_setter
                     {
                         radek += "::IPaddr=" + TbIP4.Text + "::\r\n";
                     }
-                    radek += "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::\r\n::BR=" + CbBaudrate.Text + "::\r\n";
+                    radek += "::LCD=" + CbLight.SelectedIndex + "::\r\n::BR=" + CbBaudrate.Text + "::\r\n";
 
             TbBconfig.Text = radek;
             TbBconfig.AppendText("::Param_begin::\r\n");
-            TbBconfig.AppendText(("0,0," + TbStatusLine.Text + "\r\n"));
+            TbBconfig.AppendText("0,0," + TbStatusLine.Text + "\r\n");
             for (int i = 1; i <= TreeViewMenu.Nodes[0].Nodes.Count; i++)
             {
-                TbBconfig.AppendText((0 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Text + "\r\n"));
+                TbBconfig.AppendText(0 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Text + "\r\n");
                 for (int j = 1; j <= TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes.Count; j++)
                 {
-                    TbBconfig.AppendText((1 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Text + "\r\n"));
+                    TbBconfig.AppendText(1 + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count + "," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Text + "\r\n");
                     for (int k = 1; k <= TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes.Count; k++)
                     {
 
-                        TbBconfig.AppendText((2 + ",0," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes[k - 1].Text + "\r\n"));
+                        TbBconfig.AppendText(2 + ",0," + TreeViewMenu.Nodes[0].Nodes[i - 1].Nodes[j - 1].Nodes[k - 1].Text + "\r\n");
 
                     }
                 }

@@ -340,8 +340,8 @@ namespace Terminal_setter
                             // count, followed by nine status fields. Fields 2 to 10 are rejoined
                             // with commas, so a line with fewer than 11 fields throws.
                             TbStatusLine.Text = words[2] + "," + words[3] + "," + words[4] + "," + words[5] + "," + words[6] + "," + words[7] + "," + words[8] + "," + words[9] + "," + words[10];
-                            // A backtick in the file stands for the degree sign on screen. Line
-                            // 525 maps it back when the text is written out.
+                            // A backtick in the file stands for the degree sign on screen.
+                            // generatebconfig maps it back when the text is written out.
                             TbStatusLine.Text = TbStatusLine.Text.Replace("`", "°");
 
                             for (int a = 0; a < 100; a++)
@@ -430,9 +430,7 @@ namespace Terminal_setter
                 string message = "File error!";
                 string caption = "File error!";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result;
-
-                result = MessageBox.Show(message, caption, buttons);
+                MessageBox.Show(message, caption, buttons);
             }
 
             
@@ -555,7 +553,7 @@ namespace Terminal_setter
             {
                 radek = radek + "::IPaddr=" + TbIP4.Text + "::" + "\r\n";
             }
-            radek = radek + "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::" + "\r\n";
+            radek = radek + "::LCD=" + CbLight.SelectedIndex + "::" + "\r\n";
             radek = radek + "::BR=" + CbBaudrate.Text + "::" + "\r\n";
             TbBconfig.Text = radek;
 

@@ -530,8 +530,8 @@ namespace Terminal_setter
                 case "BIT":
                     // A BIT register value packs the register and the bit together as register *
                     // 16 + bit. For example 53 gives register 3 and bit 5.
-                    BITRegister.Text = Convert.ToString((Convert.ToInt64(result[4])) / 16);
-                    BITBit.Text = Convert.ToString((Convert.ToInt64(result[4])) % 16);
+                    BITRegister.Text = Convert.ToString(Convert.ToInt64(result[4]) / 16);
+                    BITBit.Text = Convert.ToString(Convert.ToInt64(result[4]) % 16);
                     BitFalse.Text = result[7];
                     BitTrue.Text = result[8];
                     break;

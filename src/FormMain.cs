@@ -531,7 +531,7 @@ namespace Terminal_setter
 			
 			// The LCD value is the position of the backlight choice in its list, not its text.
 			// Reordering the CbLight items changes the generated value.
-			radek += "::LCD=" + Convert.ToInt32(CbLight.SelectedIndex) + "::\r\n";
+			radek += "::LCD=" + CbLight.SelectedIndex + "::\r\n";
 			// The baud rate is written as the combo text exactly as shown.
 			radek += "::BR=" + CbBaudrate.Text + "::\r\n";
 			TbBconfig.Text = radek;
