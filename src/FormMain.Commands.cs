@@ -200,9 +200,9 @@ namespace Terminal_setter
                         filldata = TreeViewMenu.Nodes[0].Nodes[j - 1].Nodes[i - 1].Text;
                         sw.WriteLine("\t" + filldata);
 
-                        for (int asd = 1; asd <= TreeViewMenu.Nodes[0].Nodes[j - 1].Nodes[i - 1].Nodes.Count; asd++)
+                        for (int k = 1; k <= TreeViewMenu.Nodes[0].Nodes[j - 1].Nodes[i - 1].Nodes.Count; k++)
                         {
-                            filldata = TreeViewMenu.Nodes[0].Nodes[j - 1].Nodes[i - 1].Nodes[asd - 1].Text;
+                            filldata = TreeViewMenu.Nodes[0].Nodes[j - 1].Nodes[i - 1].Nodes[k - 1].Text;
                             sw.WriteLine("\t\t" + filldata);
                         }
                     }

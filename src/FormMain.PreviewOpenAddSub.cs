@@ -359,18 +359,18 @@ namespace Terminal_setter
                                     // a is advanced once per top-level entry, because all
                                     // sub-entries are read inside this same iteration. That is why
                                     // Nodes[a] below addresses the entry just added.
-                                    TreeNode yy = TreeViewMenu.Nodes[0];
+                                    TreeNode root = TreeViewMenu.Nodes[0];
                                     line = line.Replace("`", "°");
                                     // Menu lines are "level,count,text". Removing 4 characters
                                     // strips "0,N," for a one-digit count, and removing 5 strips
                                     // "0,NN,". For example, "0,12,Info" becomes "Info".
                                     if (words[1].Length > 1)
                                     {
-                                        yy.Nodes.Add(line.Remove(0, 5));
+                                        root.Nodes.Add(line.Remove(0, 5));
                                     }
                                     else
                                     {
-                                        yy.Nodes.Add(line.Remove(0, 4));
+                                        root.Nodes.Add(line.Remove(0, 4));
                                     }
 
                                     // The child count in field 1 says how many following lines
@@ -382,14 +382,14 @@ namespace Terminal_setter
                                         {
                                             line = sr.ReadLine();
                                             line = line.Replace("`", "°");
-                                            string[] wordss = line.Split(delimiter);
-                                            TreeViewMenu.Nodes[0].Nodes[a].Nodes.Add(line.Remove(0, wordss[1].Length + 3));
+                                            string[] subwords = line.Split(delimiter);
+                                            TreeViewMenu.Nodes[0].Nodes[a].Nodes.Add(line.Remove(0, subwords[1].Length + 3));
 
                                             // A level-1 line's own count gives the number of
                                             // level-2 lines that follow it directly.
-                                            if (Convert.ToInt16(wordss[1]) > 0)
+                                            if (Convert.ToInt16(subwords[1]) > 0)
                                             {
-                                                for (int iii = 0; iii < Convert.ToInt16(wordss[1]); iii++)
+                                                for (int iii = 0; iii < Convert.ToInt16(subwords[1]); iii++)
                                                 {
                                                     string lin = sr.ReadLine();
                                                     if (lin.Split(delimiter)[1].Length > 1)
